@@ -93,10 +93,12 @@ namespace Písemné_dělení
             List<long> zbytky = new List<long>();
             bool first = true;
             int zbytkyPočet;
+            // The digits of Dělenec not used yet, kept as text so that zeros at their front stay.
+            string čísliceDělence = Convert.ToString(Dělenec);
             // Each outer pass takes one step of the written method and removes the digits it used
-            // from Dělenec. The loop ends when no digits are left. For example, 157 : 12 takes
+            // from čísliceDělence. The loop ends when no digits are left. For example, 157 : 12 takes
             // "15" (remainder 3) and then "37" (remainder 1), so zbytky holds 3, 1.
-            for (int k = 0; Dělenec != 0; k++)
+            for (int k = 0; čísliceDělence != ""; k++)
             {
                 int kop;
                 // The first step starts with as many digits as the divisor has. Later steps bring
@@ -114,7 +116,7 @@ namespace Písemné_dělení
                         {
                             // When i is greater than the number of digits left, the index
                             // exception ends the copy and A keeps all the remaining digits.
-                            A += Convert.ToString(Dělenec)[n];
+                            A += čísliceDělence[n];
                         }
                     }
                     catch (IndexOutOfRangeException) { }
@@ -126,35 +128,27 @@ namespace Písemné_dělení
                         postupnéDělení = Convert.ToString(Convert.ToInt64(A) % Dělitel);
                         string pomocna = "";
                         // This keeps only the digits after the first i that were used.
-                        for (int u = 0; (u < Convert.ToString(Dělenec).Length && Dělenec > 0) || (u < Convert.ToString(Dělenec).Length - 1 && Dělenec < 0); u++)
+                        for (int u = 0; (u < čísliceDělence.Length && Dělenec > 0) || (u < čísliceDělence.Length - 1 && Dělenec < 0); u++)
                         {
                             if ((u >= i && Dělitel > 0) || (u >= i - 1 && Dělitel < 0))
                             {
-                                pomocna += Convert.ToString(Dělenec)[u];
+                                pomocna += čísliceDělence[u];
                             }
                         }
-                        try
-                        {
-                            // If no digits remain, pomocna is empty, the conversion throws, and
-                            // Dělenec becomes 0, which ends the outer loop.
-                            Dělenec = Convert.ToInt64(pomocna);
-                        }
-                        catch (Exception)
-                        {
-                            Dělenec = 0;
-                        }
+                        // If no digits remain, pomocna is empty, which ends the outer loop.
+                        čísliceDělence = pomocna;
                         hotovo = true;
                     }
                     else
                     {
-                        // The whole remaining dividend is smaller than the divisor, so this is the
-                        // final remainder and the loop stops.
-                        if (Dělenec / Dělitel == 0)
+                        // No digit is left to bring down, so the group with the carried remainder
+                        // in front is the final remainder and the loop stops.
+                        if (i >= čísliceDělence.Length)
                         {
                             postupnéDělení = A;
                             hotovo = true;
-                            zbytky.Add(Convert.ToInt64(Dělenec) % Dělitel);
-                            Dělenec = 0;
+                            zbytky.Add(Convert.ToInt64(A) % Dělitel);
+                            čísliceDělence = "";
                         }
                         else
                         {
