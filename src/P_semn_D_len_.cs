@@ -45,6 +45,10 @@ namespace Písemné_dělení
             {
                 Dělenec = Convert.ToInt64(poleDělenec.Text);
                 Dělitel = Convert.ToInt64(poleDělitel.Text);
+                // The steps below work on absolute values, and the smallest long has none, so
+                // Math.Abs throws OverflowException here and it is reported as out of range.
+                Math.Abs(Dělenec);
+                Math.Abs(Dělitel);
             }
             catch (FormatException)
             {
@@ -106,7 +110,9 @@ namespace Písemné_dělení
                 if (first) { kop = Convert.ToString(Dělitel).Length; } else { kop = 1; }
                 hotovo = false;
                 // If the current group of digits is smaller than the divisor, i grows so that one
-                // more digit is brought down.
+                // more digit is brought down. Such a group of a later step is a step with 0 in the
+                // quotient and its remainder is recorded; the leading group of the first step is not
+                // divided, so nothing is recorded for it.
                 for (int i = kop; hotovo == false; i++)
                 {
                     string A = postupnéDělení;
@@ -150,7 +156,7 @@ namespace Písemné_dělení
                             zbytky.Add(Convert.ToInt64(A) % Dělitel);
                             čísliceDělence = "";
                         }
-                        else
+                        else if (!first)
                         {
                             zbytky.Add(Convert.ToInt64(A) % Dělitel);
                         }

@@ -84,9 +84,9 @@ namespace Písemné_dělení.Testy
         [InlineData("157", "12", "13", "1", "1:3  2:1  ")]
         [InlineData("-157", "12", "-13", "-1", "1: -3  2: -1  ")]
         [InlineData("251", "12", "20", "11", "1:1  2:11  ")]
-        [InlineData("1000", "7", "142", "6", "1:1  2:3  3:2  4:6  ")]
+        [InlineData("1000", "7", "142", "6", "1:3  2:2  3:6  ")]
         [InlineData("2501", "12", "208", "5", "1:1  2:10  3:5  ")]
-        [InlineData("100", "4", "25", "0", "1:1  2:2  3:0  ")]
+        [InlineData("100", "4", "25", "0", "1:2  2:0  ")]
         public void Vypočti_podílZbytekAJednotlivéZbytky(string dělenec, string dělitel, string podíl, string zbytek, string zbytky)
         {
             using (new ZavíračZpráv())
